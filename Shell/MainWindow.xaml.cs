@@ -1,0 +1,10 @@
+namespace Shell
+{
+    public partial class MainWindow
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
