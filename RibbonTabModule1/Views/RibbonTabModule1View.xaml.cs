@@ -3,7 +3,7 @@ using Telerik.Windows.Controls;
 namespace RibbonTabModule1.Views
 {
     /// <summary>
-    /// Interaction logic for TabModule1View.xaml
+    /// Interaction logic for RibbonTabModule1View.xaml
     /// </summary>
     public partial class RibbonTabModule1View : RadRibbonTab
     {
