@@ -1,5 +1,3 @@
-using System.Runtime.InteropServices.ComTypes;
-
 namespace ButtonModule.ViewModels
 {
     public class ButtonModuleVM
@@ -26,8 +24,7 @@ namespace ButtonModule.ViewModels
         }
         private string GetPath(string fileName)
         {
-            string path = string.Format(Format, fileName);
-            return path;
+            return string.Format(Format, fileName);
         }
     }
 }
